@@ -17,8 +17,8 @@ public class Game1_Monster1 : MonoBehaviour
         if (player == null) return;
         // Speed grows with distance: 10 units away gives 3 units per second, so the monster slows
         // near the player.
-        Vector3 ab = (player.transform.position - this.transform.position);
-        this.GetComponent<Rigidbody2D>().velocity = new Vector2(ab.x * speed, ab.y * speed);
+        Vector3 toPlayer = player.transform.position - this.transform.position;
+        this.GetComponent<Rigidbody2D>().velocity = new Vector2(toPlayer.x * speed, toPlayer.y * speed);
     }
 
     void OnCollisionEnter2D(Collision2D collision)
